@@ -39,6 +39,7 @@ static class Tests
             try { app.EntryPoint.Invoke(null, null); }
             catch (Exception e) { error = e.InnerException ?? e; }
         });
+        thread.IsBackground = true;
         thread.SetApartmentState(ApartmentState.STA);
         thread.Start();
         bool returned = thread.Join(60000);
