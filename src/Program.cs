@@ -7,9 +7,9 @@ namespace GameSMClient
 {
     static class Program
     {
-        [DllImport("Netapi32.dll ")]
+        [DllImport("Netapi32.dll")]
         private static extern int NetUserEnum([MarshalAs(UnmanagedType.LPWStr)] string servername, int level, int filter, out IntPtr bufptr, int prefmaxlen, out int entriesread, out int totalentries, out int resume_handle);
-        [DllImport("Netapi32.dll ")]
+        [DllImport("Netapi32.dll")]
         private static extern int NetApiBufferFree(IntPtr Buffer);
         /// <summary>
         /// 应用程序的主入口点。
