@@ -59,7 +59,7 @@ namespace GameSMClient
             {
                 // yh gets the current user's name only when it is among the local accounts;
                 // otherwise it stays empty.
-                if (list[i].ToString() == Environment.UserName)
+                if (list[i] == Environment.UserName)
                 {
                     yh = Environment.UserName;
                 }
