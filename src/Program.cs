@@ -38,30 +38,30 @@ namespace GameSMClient
                                         out hresume);
             if (dataread > 0)
             {
-                USER_INFO_0[] _info = new USER_INFO_0[dataread];
+                USER_INFO_0[] info = new USER_INFO_0[dataread];
                 IntPtr current = buf;
                 for (int i = 0; i < dataread; i++)
                 {
-                    _info[i] = (USER_INFO_0)Marshal.PtrToStructure(current, typeof(USER_INFO_0));
+                    info[i] = (USER_INFO_0)Marshal.PtrToStructure(current, typeof(USER_INFO_0));
                     // Entries lie back to back, one USER_INFO_0 each, so this steps to the next
                     // name.
                     current += Marshal.SizeOf(typeof(USER_INFO_0));
-                    list.Add(_info[i].Username);
+                    list.Add(info[i].Username);
                 }
                 // Each name is already copied into a managed string, so the buffer can be freed
                 // here.
                 NetApiBufferFree(buf);
             }
 
-            var yh = "";
+            var currentUser = "";
 
             for (int i = 0; i < list.Count; i++)
             {
-                // yh gets the current user's name only when it is among the local accounts;
-                // otherwise it stays empty.
+                // currentUser gets the current user's name only when it is among the local
+                // accounts; otherwise it stays empty.
                 if (list[i] == Environment.UserName)
                 {
-                    yh = Environment.UserName;
+                    currentUser = Environment.UserName;
                 }
             }
             Application.Run(new Form3());
