@@ -1,5 +1,5 @@
 /* Stand-in for Windows' Netapi32.dll under Mono: the two calls Program.cs makes, served from this
- * machine's passwd database (every entry counts as a normal account). Mono maps "Netapi32.dll "
+ * machine's passwd database (every entry counts as a normal account). Mono maps "Netapi32.dll"
  * to this library through GameSMClient.exe.config. */
 #include <pwd.h>
 #include <stdint.h>
